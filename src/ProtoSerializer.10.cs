@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
@@ -18,7 +19,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // Only true is written, since false is the default and is left out. On read, an absent
         // field leaves the property as the object already has it.
         if(val1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val1, writer);
         }
         float val2 = obj.LessHp;
@@ -34,25 +35,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             foreach (uint item in val3) {
                 // Ids are written unpacked, with one field header per id. Three ids cost three
                 // headers plus their varints.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(item, writer);
             }
         }
         uint val4 = obj.CurSelectCardId;
         if (val4 != default(uint)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val4, writer);
         }
         uint val5 = obj.SelectPlayerId;
         if (val5 != default(uint)) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val5, writer);
         }
         int val6 = obj.UseHunshiTimes;
         // A negative int32 is sign-extended to 64 bits in varint form, so -1 takes ten bytes.
         // Values from 1 to 127 take one byte.
         if(val6 != default(int)) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val6, writer);
         }
         List<Buff> val7 = obj.Buffs;
@@ -79,12 +80,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // The same varint rule applies to Gold. A negative balance costs ten bytes, and 0 is not
         // written at all.
         if(val9 != default(int)) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val9, writer);
         }
         int val10 = obj.WinTimes;
         if(val10 != default(int)) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val10, writer);
         }
         float val11 = obj.MaxHp;
@@ -103,7 +104,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         bool val13 = obj.IsShowRevive;
         if(val13) {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val13, writer);
         }
         List<Buff> val14 = obj.PreBuffs;
@@ -117,7 +118,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         bool val15 = obj.IsFightOver;
         if(val15) {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val15, writer);
         }
         List<ItemProto> val16 = obj.ItemInfos;
@@ -131,7 +132,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         bool val17 = obj.IsWinExit;
         if(val17) {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val17, writer);
         }
         // Extension data goes after the known fields. The reader dispatches on field number, so
@@ -182,7 +183,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // form, but either layout can be read.
                     if(reader.WireType == WireType.String) {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             val3.Add(reader.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(token, reader);
@@ -617,12 +618,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // An Id or Count of 0 is left out. A counter with both values at 0 is written as an empty
         // message, and on read it yields an instance built by its constructor.
         if(val1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         int val2 = obj.Count;
         if(val2 != default(int)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -670,7 +671,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(ProtoBuf.CurEquipProto)) TypeModel.ThrowUnexpectedSubtype(typeof(ProtoBuf.CurEquipProto), obj.GetType());
         uint val1 = obj.equipType;
         if(val1 != default(uint)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val1, writer);
         }
         EquipProto val2 = obj.equip;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {

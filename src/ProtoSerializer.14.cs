@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
+namespace ProtoBuf;
 
 public sealed partial class ProtoSerializer : TypeModel
 {

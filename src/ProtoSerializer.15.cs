@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 
 public sealed partial class ProtoSerializer : TypeModel {
 
@@ -10,7 +11,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// registered returns -1, which matches neither switch, so the caller has to treat it as
     /// unsupported.
     /// </summary>
-    protected int GetKeyImpl(Type type) {
+    protected override int GetKeyImpl(Type type) {
         int key;
         // The lookup covers the exact Type only. A subclass of a known type is not found here
         // unless it is registered itself.
@@ -499,7 +500,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// The key must be the one GetKeyImpl assigns to the type of value. A cast mismatch throws
     /// InvalidCastException, and a key outside 0 to 66 writes nothing at all.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoWriter dest) {
         // The case numbers follow the alphabetical order of the type names. Inserting a type
         // shifts every later key, so this switch, Deserialize and the knownTypes map have to
         // change together.
@@ -646,7 +647,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Value may be null or an existing object to merge into. Each Read overload either fills that
     /// object or creates a new one when it is null.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoReader source) {
         switch (key) {
             //ActionData
             case 0: return Read((ActionData)value, source);

@@ -1,3 +1,4 @@
+namespace ProtoBuf;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>

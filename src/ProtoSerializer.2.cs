@@ -1,4 +1,442 @@
+namespace ProtoBuf;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Writes an ActionGroupData in ascending field number, the mirror of Read below. A field that
+    /// holds its start value (0, false, null or "") is left out, and Read then keeps that value.
+    /// </summary>
+    private static void Write(ProtoBuf.ActionGroupData @this, ProtoBuf.ProtoWriter dest) {
+        // Only the exact type is written; a subclass's extra members would be lost.
+        if ((object)@this.GetType() != typeof(ProtoBuf.ActionGroupData))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoBuf.ActionGroupData), @this.GetType());
+        }
+        var tmp1 = @this.GroupNum;
+        if (tmp1 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+        }
+        var tmp2 = @this.RoleID;
+        if (tmp2 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        }
+        var tmp3 = @this.AISetting;
+        if ((object)tmp3 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
+            Write(tmp3, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+        }
+        var tmp4 = @this.StartupAction;
+        if ((object)tmp4 != null && tmp4 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+        }
+        var tmp5 = @this.BoundingWidth;
+        if (tmp5 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+        }
+        var tmp6 = @this.BoundingHeight;
+        if (tmp6 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
+        }
+        var tmp7 = @this.BoundingLength;
+        if (tmp7 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+        }
+        var tmp8 = @this.DownDeath;
+        if ((object)tmp8 != null && tmp8 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp8, dest);
+        }
+        var tmp9 = @this.StandDeath;
+        if ((object)tmp9 != null && tmp9 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
+        }
+        var tmp10 = @this.RelativeEndureEffectAlpha;
+        if (tmp10 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
+        }
+        var tmp11 = @this.RelativeEndureEffectRed;
+        if (tmp11 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+        }
+        var tmp12 = @this.RelativeEndureEffectGreen;
+        if (tmp12 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
+        }
+        var tmp13 = @this.RelativeEndureEffectBlue;
+        if (tmp13 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
+        }
+        var tmp14 = @this.RelativeEndureEffectOverTime;
+        if (tmp14 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest);
+        }
+        var tmp15 = @this.LashModifier;
+        if ((object)tmp15 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
+            var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmp15, dest);
+            Write(tmp15, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+        }
+        var tmp16 = @this.HitScript;
+        if ((object)tmp16 != null && tmp16 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp16, dest);
+        }
+        var tmp17 = @this.DefaultActionLevel;
+        if (tmp17 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest);
+        }
+        var tmp19 = @this.StartupActionInstance;
+        if ((object)tmp19 != null && tmp19 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp19, dest);
+        }
+        var tmp20 = @this.ReflectUnit;
+        if (tmp20 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp20, dest);
+        }
+        var tmp21 = @this.ReflectGroupID;
+        if (tmp21 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp21, dest);
+        }
+        var tmp22 = @this.CheckDeath;
+        if (tmp22 != default(bool))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(tmp22, dest);
+        }
+        var tmp23 = @this.AttackedGravtity;
+        if (tmp23 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp23, dest);
+        }
+        var tmp24 = @this.Gravtity;
+        if (tmp24 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
+        }
+        var tmp25 = @this.StandStandHit;
+        if ((object)tmp25 != null && tmp25 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp25, dest);
+        }
+        var tmp26 = @this.StandKnockBack;
+        if ((object)tmp26 != null && tmp26 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp26, dest);
+        }
+        var tmp27 = @this.StandDiagUp;
+        if ((object)tmp27 != null && tmp27 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp27, dest);
+        }
+        var tmp28 = @this.StandAirHit;
+        if ((object)tmp28 != null && tmp28 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp28, dest);
+        }
+        var tmp29 = @this.StandKnockOut;
+        if ((object)tmp29 != null && tmp29 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp29, dest);
+        }
+        var tmp30 = @this.AirStandHit;
+        if ((object)tmp30 != null && tmp30 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp30, dest);
+        }
+        var tmp31 = @this.AirKnockBack;
+        if ((object)tmp31 != null && tmp31 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp31, dest);
+        }
+        var tmp32 = @this.AirDiagUp;
+        if ((object)tmp32 != null && tmp32 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp32, dest);
+        }
+        var tmp33 = @this.AirAirHit;
+        if ((object)tmp33 != null && tmp33 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp33, dest);
+        }
+        var tmp34 = @this.AirKnockOut;
+        if ((object)tmp34 != null && tmp34 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp34, dest);
+        }
+        var tmp35 = @this.MaterialType;
+        if (tmp35 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp35, dest);
+        }
+        var tmp36 = @this.FloorStandHit;
+        if ((object)tmp36 != null && tmp36 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp36, dest);
+        }
+        var tmp37 = @this.FloorKnockBack;
+        if ((object)tmp37 != null && tmp37 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp37, dest);
+        }
+        var tmp38 = @this.FloorDiagUp;
+        if ((object)tmp38 != null && tmp38 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp38, dest);
+        }
+        var tmp39 = @this.FloorAirHit;
+        if ((object)tmp39 != null && tmp39 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp39, dest);
+        }
+        var tmp40 = @this.FloorKnockOut;
+        if ((object)tmp40 != null && tmp40 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp40, dest);
+        }
+        var tmp41 = @this.XZAttenuation;
+        if (tmp41 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp41, dest);
+        }
+        var tmp42 = @this.GroupName;
+        if ((object)tmp42 != null && tmp42 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp42, dest);
+        }
+        var tmp43 = @this.ParryAction;
+        if ((object)tmp43 != null && tmp43 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp43, dest);
+        }
+        var tmp44 = @this.StraightModify;
+        if (tmp44 != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp44, dest);
+        }
+        var tmp45 = @this.Scale;
+        if (tmp45 != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp45, dest);
+        }
+        var tmp46 = @this.WinAction;
+        if ((object)tmp46 != null && tmp46 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp46, dest);
+        }
+        var tmp47 = @this.LoseAction;
+        if ((object)tmp47 != null && tmp47 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp47, dest);
+        }
+        var tmp51 = @this.ActionDataList;
+        if ((object)tmp51 != null)
+        {
+            foreach (var tmpItem in tmp51)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.String, dest);
+                var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmpItem, dest);
+                Write(tmpItem, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+            }
+        }
+        var tmp52 = @this.EngleHurtRate;
+        if (tmp52 != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp52, dest);
+        }
+        var tmp53 = @this.LowAirDeath;
+        if ((object)tmp53 != null && tmp53 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp53, dest);
+        }
+        var tmp54 = @this.CritiDeath;
+        if ((object)tmp54 != null && tmp54 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp54, dest);
+        }
+        var tmp55 = @this.ColliderRadio;
+        if (tmp55 != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp55, dest);
+        }
+        var tmp56 = @this.LongRangeHurtRate;
+        if (tmp56 != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp56, dest);
+        }
+        var tmp57 = @this.ShortRangeHurtRate;
+        if (tmp57 != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(tmp57, dest);
+        }
+        var tmp60 = @this.StandKnockDown;
+        if ((object)tmp60 != null && tmp60 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp60, dest);
+        }
+        var tmp61 = @this.AirKnockDown;
+        if ((object)tmp61 != null && tmp61 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp61, dest);
+        }
+        var tmp62 = @this.FloorKnockDown;
+        if ((object)tmp62 != null && tmp62 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp62, dest);
+        }
+        var tmp63 = @this.Bounce;
+        if ((object)tmp63 != null && tmp63 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp63, dest);
+        }
+        var tmp64 = @this.StandKnockOutEx;
+        if ((object)tmp64 != null && tmp64 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp64, dest);
+        }
+        var tmp65 = @this.AirKnockOutEx;
+        if ((object)tmp65 != null && tmp65 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp65, dest);
+        }
+        var tmp66 = @this.FloorKnockOutEx;
+        if ((object)tmp66 != null && tmp66 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(66, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp66, dest);
+        }
+        var tmp67 = @this.BreakAction;
+        if ((object)tmp67 != null && tmp67 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp67, dest);
+        }
+        var tmp68 = @this.DefAction;
+        if ((object)tmp68 != null && tmp68 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(68, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp68, dest);
+        }
+        var tmp69 = @this.MoveAction;
+        if ((object)tmp69 != null && tmp69 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp69, dest);
+        }
+        var tmp70 = @this.PowerMaxAction;
+        if ((object)tmp70 != null && tmp70 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp70, dest);
+        }
+        var tmp71 = @this.QTEStandBehit;
+        if ((object)tmp71 != null && tmp71 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp71, dest);
+        }
+        var tmp72 = @this.QTEAirBehit;
+        if ((object)tmp72 != null && tmp72 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(72, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp72, dest);
+        }
+        var tmp73 = @this.QTEFloorBehit;
+        if ((object)tmp73 != null && tmp73 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp73, dest);
+        }
+        var tmp74 = @this.StrategyIdle;
+        if ((object)tmp74 != null && tmp74 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(74, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp74, dest);
+        }
+        var tmp75 = @this.StrategyMove;
+        if ((object)tmp75 != null && tmp75 != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp75, dest);
+        }
+
+        // Unknown fields kept from an earlier read go out last.
+        ProtoBuf.ProtoWriter.AppendExtensionData(@this, dest);
+    }
     private static ProtoBuf.ActionGroupData Read(ProtoBuf.ActionGroupData @this, ProtoBuf.ProtoReader source) {
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, so this loop

@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 
 public sealed partial class ProtoSerializer : TypeModel
 {

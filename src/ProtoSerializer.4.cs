@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+namespace ProtoBuf;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static ProtoBuf.ActionInterruptData Read(ProtoBuf.ActionInterruptData obj, ProtoBuf.ProtoReader source) {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 public sealed partial class ProtoSerializer : TypeModel {
   /// <summary>
   /// Writes only the non-default fields of an AIGroupData, in ascending field order. Field 1 is the

@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ProtoBuf;
 #pragma warning disable 1591, 0612, 3021
 public sealed partial class ProtoSerializer : TypeModel
 {

@@ -4,6 +4,7 @@ using System.Collections.Concurrent;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Serializers;
+namespace ProtoBuf;
 public sealed partial class ProtoSerializer : TypeModel {
         /// <summary>
         /// Reads an ActionData message field by field. When obj is null, an instance is created
@@ -476,7 +477,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // Zero is the default and is not written. A missing field 2 then reads back as zero as
             // long as the constructor default is also zero.
             if (val != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             // Extension data kept from an earlier read is written last, after the known fields, so

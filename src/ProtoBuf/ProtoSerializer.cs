@@ -9,6 +9,31 @@ namespace ProtoBuf {
 
   public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
+    /// Writes one PathNode, the mirror of Read below: a Ratio of 0 and a null Pos are left out.
+    /// </summary>
+    private static void Write(global::ProtoBuf.PathNode obj, global::ProtoBuf.ProtoWriter dest)
+    {
+      // Only the exact PathNode type is accepted, as for RaceItemProto below.
+      if ((object) obj.GetType() != typeof (global::ProtoBuf.PathNode))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.PathNode), obj.GetType());
+      int num1 = obj.Ratio;
+      if (num1 != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+      }
+      global::ProtoBuf.Vector3Data pos = obj.Pos;
+      // Pos goes out as a length-prefixed sub-message under field 2.
+      if (pos != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pos, dest);
+        Write(pos, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+    }
+    /// <summary>
     /// Reads one PathNode message, merging into the given instance if there is one, otherwise
     /// building a new one. An empty input still yields a fresh PathNode, never null. Field 1
     /// overwrites Ratio; field 2 merges into the existing Pos.
