@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using ProtoBuf;
 using Xunit;
 
 namespace ProtoSerializerTests;
