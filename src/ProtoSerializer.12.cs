@@ -1167,35 +1167,35 @@ public sealed partial class ProtoSerializer : TypeModel
       switch(fieldNumber)
       {
         case 1:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.Index = source.ReadInt32();
           continue;
         case 2:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.FristNameKey = source.ReadInt32();
           continue;
         case 3:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.LastNameKey = source.ReadInt32();
           continue;
         case 4:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.MonsterId = source.ReadUInt32();
           continue;
         case 5:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.IsMy = source.ReadBoolean();
           continue;
         case 6:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.FightMonster = source.ReadBoolean();
           continue;
         case 7:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           instance.Seasons = source.ReadInt32();
           continue;
         default:
-        if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
+          if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new ProtoBuf.FightProto(), source);
           source.AppendExtensionData(instance);
           continue;
       }
