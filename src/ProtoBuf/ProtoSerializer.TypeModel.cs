@@ -710,9 +710,9 @@ public sealed partial class ProtoSerializer : TypeModel {
             //EquipTypeAndValue
             case 29: return Read((EquipTypeAndValue)value, source);
             //EStrongholdCamp
-            case 30: return _30(value, source);
+            case 30: return ReadEStrongholdCamp(value, source);
             //EStrongholdType
-            case 31: return _31(value, source);
+            case 31: return ReadEStrongholdType(value, source);
             //EventCharData
             case 32: return Read((EventCharData)value, source);
             //EventData
@@ -792,7 +792,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// An enum cannot be null, so a missing value starts from default(EStrongholdCamp), which is
     /// the member equal to zero. The result is boxed back to object for the caller.
     /// </summary>
-    internal static object _30(object value, ProtoReader source) {
+    internal static object ReadEStrongholdCamp(object value, ProtoReader source) {
         return Read(value == null ? default(EStrongholdCamp) : (EStrongholdCamp)value, source);
     }
 }

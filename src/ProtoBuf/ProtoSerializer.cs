@@ -6,7 +6,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// read starts from it; a null value falls back to the enum's default, so the call never throws
     /// on null input.
     /// </summary>
-    internal static object _31(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadEStrongholdType(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
         {
@@ -21,9 +21,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// Builds the lookup from CLR type to the fixed key that picks its read/write path. Keys must
-    /// stay dense, unique and in step with helpers such as _31; shifting one entry moves every
-    /// later key. Dictionary.Add throws on a repeated type, so a duplicate line fails the static
-    /// constructor and makes the class unusable.
+    /// stay dense, unique and in step with helpers such as ReadEStrongholdType; shifting one entry
+    /// moves every later key. Dictionary.Add throws on a repeated type, so a duplicate line fails
+    /// the static constructor and makes the class unusable.
     /// </summary>
     static ProtoSerializer()
     {
@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoBuf.CurEquipProto), 27);
         knownTypes.Add(typeof(ProtoBuf.EquipProto), 28);
         knownTypes.Add(typeof(ProtoBuf.EquipTypeAndValue), 29);
-        // The two stronghold enums take keys 30 and 31; key 31 is the one _31 reads.
+        // The two stronghold enums take keys 30 and 31; key 31 is the one ReadEStrongholdType reads.
         knownTypes.Add(typeof(ProtoBuf.EStrongholdCamp), 30);
         knownTypes.Add(typeof(ProtoBuf.EStrongholdType), 31);
         knownTypes.Add(typeof(ProtoBuf.EventCharData), 32);
