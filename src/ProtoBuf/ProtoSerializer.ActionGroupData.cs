@@ -4,438 +4,438 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes an ActionGroupData in ascending field number, the mirror of Read below. A field that
     /// holds its start value (0, false, null or "") is left out, and Read then keeps that value.
     /// </summary>
-    private static void Write(ProtoBuf.ActionGroupData @this, ProtoBuf.ProtoWriter dest) {
+    private static void Write(ProtoBuf.ActionGroupData obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is written; a subclass's extra members would be lost.
-        if ((object)@this.GetType() != typeof(ProtoBuf.ActionGroupData))
+        if (obj.GetType() != typeof(ProtoBuf.ActionGroupData))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoBuf.ActionGroupData), @this.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProtoBuf.ActionGroupData), obj.GetType());
         }
-        var tmp1 = @this.GroupNum;
-        if (tmp1 != default(int))
+        var groupNum = obj.GroupNum;
+        if (groupNum != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(groupNum, dest);
         }
-        var tmp2 = @this.RoleID;
-        if (tmp2 != default(int))
+        var roleID = obj.RoleID;
+        if (roleID != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(roleID, dest);
         }
-        var tmp3 = @this.AISetting;
-        if ((object)tmp3 != null)
+        var aiSetting = obj.AISetting;
+        if (aiSetting != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
-            Write(tmp3, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(aiSetting, dest);
+            Write(aiSetting, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmp4 = @this.StartupAction;
-        if ((object)tmp4 != null && tmp4 != "")
+        var startupAction = obj.StartupAction;
+        if (startupAction != null && startupAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp4, dest);
+            ProtoBuf.ProtoWriter.WriteString(startupAction, dest);
         }
-        var tmp5 = @this.BoundingWidth;
-        if (tmp5 != default(int))
+        var boundingWidth = obj.BoundingWidth;
+        if (boundingWidth != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(boundingWidth, dest);
         }
-        var tmp6 = @this.BoundingHeight;
-        if (tmp6 != default(int))
+        var boundingHeight = obj.BoundingHeight;
+        if (boundingHeight != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(boundingHeight, dest);
         }
-        var tmp7 = @this.BoundingLength;
-        if (tmp7 != default(int))
+        var boundingLength = obj.BoundingLength;
+        if (boundingLength != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(boundingLength, dest);
         }
-        var tmp8 = @this.DownDeath;
-        if ((object)tmp8 != null && tmp8 != "")
+        var downDeath = obj.DownDeath;
+        if (downDeath != null && downDeath != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteString(downDeath, dest);
         }
-        var tmp9 = @this.StandDeath;
-        if ((object)tmp9 != null && tmp9 != "")
+        var standDeath = obj.StandDeath;
+        if (standDeath != null && standDeath != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp9, dest);
+            ProtoBuf.ProtoWriter.WriteString(standDeath, dest);
         }
-        var tmp10 = @this.RelativeEndureEffectAlpha;
-        if (tmp10 != default(int))
+        var relativeEndureEffectAlpha = obj.RelativeEndureEffectAlpha;
+        if (relativeEndureEffectAlpha != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(relativeEndureEffectAlpha, dest);
         }
-        var tmp11 = @this.RelativeEndureEffectRed;
-        if (tmp11 != default(int))
+        var relativeEndureEffectRed = obj.RelativeEndureEffectRed;
+        if (relativeEndureEffectRed != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(relativeEndureEffectRed, dest);
         }
-        var tmp12 = @this.RelativeEndureEffectGreen;
-        if (tmp12 != default(int))
+        var relativeEndureEffectGreen = obj.RelativeEndureEffectGreen;
+        if (relativeEndureEffectGreen != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(relativeEndureEffectGreen, dest);
         }
-        var tmp13 = @this.RelativeEndureEffectBlue;
-        if (tmp13 != default(int))
+        var relativeEndureEffectBlue = obj.RelativeEndureEffectBlue;
+        if (relativeEndureEffectBlue != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(relativeEndureEffectBlue, dest);
         }
-        var tmp14 = @this.RelativeEndureEffectOverTime;
-        if (tmp14 != default(int))
+        var relativeEndureEffectOverTime = obj.RelativeEndureEffectOverTime;
+        if (relativeEndureEffectOverTime != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(relativeEndureEffectOverTime, dest);
         }
-        var tmp15 = @this.LashModifier;
-        if ((object)tmp15 != null)
+        var lashModifier = obj.LashModifier;
+        if (lashModifier != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
-            var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmp15, dest);
-            Write(tmp15, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(lashModifier, dest);
+            Write(lashModifier, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        var tmp16 = @this.HitScript;
-        if ((object)tmp16 != null && tmp16 != "")
+        var hitScript = obj.HitScript;
+        if (hitScript != null && hitScript != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp16, dest);
+            ProtoBuf.ProtoWriter.WriteString(hitScript, dest);
         }
-        var tmp17 = @this.DefaultActionLevel;
-        if (tmp17 != default(int))
+        var defaultActionLevel = obj.DefaultActionLevel;
+        if (defaultActionLevel != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(defaultActionLevel, dest);
         }
-        var tmp19 = @this.StartupActionInstance;
-        if ((object)tmp19 != null && tmp19 != "")
+        var startupActionInstance = obj.StartupActionInstance;
+        if (startupActionInstance != null && startupActionInstance != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp19, dest);
+            ProtoBuf.ProtoWriter.WriteString(startupActionInstance, dest);
         }
-        var tmp20 = @this.ReflectUnit;
-        if (tmp20 != default(int))
+        var reflectUnit = obj.ReflectUnit;
+        if (reflectUnit != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp20, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(reflectUnit, dest);
         }
-        var tmp21 = @this.ReflectGroupID;
-        if (tmp21 != default(int))
+        var reflectGroupID = obj.ReflectGroupID;
+        if (reflectGroupID != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp21, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(reflectGroupID, dest);
         }
-        var tmp22 = @this.CheckDeath;
-        if (tmp22 != default(bool))
+        var checkDeath = obj.CheckDeath;
+        if (checkDeath != default(bool))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp22, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(checkDeath, dest);
         }
-        var tmp23 = @this.AttackedGravtity;
-        if (tmp23 != default(int))
+        var attackedGravtity = obj.AttackedGravtity;
+        if (attackedGravtity != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp23, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(attackedGravtity, dest);
         }
-        var tmp24 = @this.Gravtity;
-        if (tmp24 != default(int))
+        var gravtity = obj.Gravtity;
+        if (gravtity != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp24, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(gravtity, dest);
         }
-        var tmp25 = @this.StandStandHit;
-        if ((object)tmp25 != null && tmp25 != "")
+        var standStandHit = obj.StandStandHit;
+        if (standStandHit != null && standStandHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp25, dest);
+            ProtoBuf.ProtoWriter.WriteString(standStandHit, dest);
         }
-        var tmp26 = @this.StandKnockBack;
-        if ((object)tmp26 != null && tmp26 != "")
+        var standKnockBack = obj.StandKnockBack;
+        if (standKnockBack != null && standKnockBack != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp26, dest);
+            ProtoBuf.ProtoWriter.WriteString(standKnockBack, dest);
         }
-        var tmp27 = @this.StandDiagUp;
-        if ((object)tmp27 != null && tmp27 != "")
+        var standDiagUp = obj.StandDiagUp;
+        if (standDiagUp != null && standDiagUp != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp27, dest);
+            ProtoBuf.ProtoWriter.WriteString(standDiagUp, dest);
         }
-        var tmp28 = @this.StandAirHit;
-        if ((object)tmp28 != null && tmp28 != "")
+        var standAirHit = obj.StandAirHit;
+        if (standAirHit != null && standAirHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp28, dest);
+            ProtoBuf.ProtoWriter.WriteString(standAirHit, dest);
         }
-        var tmp29 = @this.StandKnockOut;
-        if ((object)tmp29 != null && tmp29 != "")
+        var standKnockOut = obj.StandKnockOut;
+        if (standKnockOut != null && standKnockOut != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp29, dest);
+            ProtoBuf.ProtoWriter.WriteString(standKnockOut, dest);
         }
-        var tmp30 = @this.AirStandHit;
-        if ((object)tmp30 != null && tmp30 != "")
+        var airStandHit = obj.AirStandHit;
+        if (airStandHit != null && airStandHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp30, dest);
+            ProtoBuf.ProtoWriter.WriteString(airStandHit, dest);
         }
-        var tmp31 = @this.AirKnockBack;
-        if ((object)tmp31 != null && tmp31 != "")
+        var airKnockBack = obj.AirKnockBack;
+        if (airKnockBack != null && airKnockBack != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp31, dest);
+            ProtoBuf.ProtoWriter.WriteString(airKnockBack, dest);
         }
-        var tmp32 = @this.AirDiagUp;
-        if ((object)tmp32 != null && tmp32 != "")
+        var airDiagUp = obj.AirDiagUp;
+        if (airDiagUp != null && airDiagUp != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp32, dest);
+            ProtoBuf.ProtoWriter.WriteString(airDiagUp, dest);
         }
-        var tmp33 = @this.AirAirHit;
-        if ((object)tmp33 != null && tmp33 != "")
+        var airAirHit = obj.AirAirHit;
+        if (airAirHit != null && airAirHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp33, dest);
+            ProtoBuf.ProtoWriter.WriteString(airAirHit, dest);
         }
-        var tmp34 = @this.AirKnockOut;
-        if ((object)tmp34 != null && tmp34 != "")
+        var airKnockOut = obj.AirKnockOut;
+        if (airKnockOut != null && airKnockOut != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp34, dest);
+            ProtoBuf.ProtoWriter.WriteString(airKnockOut, dest);
         }
-        var tmp35 = @this.MaterialType;
-        if (tmp35 != default(int))
+        var materialType = obj.MaterialType;
+        if (materialType != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp35, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(materialType, dest);
         }
-        var tmp36 = @this.FloorStandHit;
-        if ((object)tmp36 != null && tmp36 != "")
+        var floorStandHit = obj.FloorStandHit;
+        if (floorStandHit != null && floorStandHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp36, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorStandHit, dest);
         }
-        var tmp37 = @this.FloorKnockBack;
-        if ((object)tmp37 != null && tmp37 != "")
+        var floorKnockBack = obj.FloorKnockBack;
+        if (floorKnockBack != null && floorKnockBack != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp37, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorKnockBack, dest);
         }
-        var tmp38 = @this.FloorDiagUp;
-        if ((object)tmp38 != null && tmp38 != "")
+        var floorDiagUp = obj.FloorDiagUp;
+        if (floorDiagUp != null && floorDiagUp != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp38, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorDiagUp, dest);
         }
-        var tmp39 = @this.FloorAirHit;
-        if ((object)tmp39 != null && tmp39 != "")
+        var floorAirHit = obj.FloorAirHit;
+        if (floorAirHit != null && floorAirHit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp39, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorAirHit, dest);
         }
-        var tmp40 = @this.FloorKnockOut;
-        if ((object)tmp40 != null && tmp40 != "")
+        var floorKnockOut = obj.FloorKnockOut;
+        if (floorKnockOut != null && floorKnockOut != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp40, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorKnockOut, dest);
         }
-        var tmp41 = @this.XZAttenuation;
-        if (tmp41 != default(int))
+        var xzAttenuation = obj.XZAttenuation;
+        if (xzAttenuation != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp41, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(xzAttenuation, dest);
         }
-        var tmp42 = @this.GroupName;
-        if ((object)tmp42 != null && tmp42 != "")
+        var groupName = obj.GroupName;
+        if (groupName != null && groupName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp42, dest);
+            ProtoBuf.ProtoWriter.WriteString(groupName, dest);
         }
-        var tmp43 = @this.ParryAction;
-        if ((object)tmp43 != null && tmp43 != "")
+        var parryAction = obj.ParryAction;
+        if (parryAction != null && parryAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp43, dest);
+            ProtoBuf.ProtoWriter.WriteString(parryAction, dest);
         }
-        var tmp44 = @this.StraightModify;
-        if (tmp44 != default(float))
+        var straightModify = obj.StraightModify;
+        if (straightModify != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp44, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(straightModify, dest);
         }
-        var tmp45 = @this.Scale;
-        if (tmp45 != default(int))
+        var scale = obj.Scale;
+        if (scale != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp45, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(scale, dest);
         }
-        var tmp46 = @this.WinAction;
-        if ((object)tmp46 != null && tmp46 != "")
+        var winAction = obj.WinAction;
+        if (winAction != null && winAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp46, dest);
+            ProtoBuf.ProtoWriter.WriteString(winAction, dest);
         }
-        var tmp47 = @this.LoseAction;
-        if ((object)tmp47 != null && tmp47 != "")
+        var loseAction = obj.LoseAction;
+        if (loseAction != null && loseAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp47, dest);
+            ProtoBuf.ProtoWriter.WriteString(loseAction, dest);
         }
-        var tmp51 = @this.ActionDataList;
-        if ((object)tmp51 != null)
+        var actionDataList = obj.ActionDataList;
+        if (actionDataList != null)
         {
-            foreach (var tmpItem in tmp51)
+            foreach (var item in actionDataList)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.String, dest);
-                var tmpToken = ProtoBuf.ProtoWriter.StartSubItem(tmpItem, dest);
-                Write(tmpItem, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        var tmp52 = @this.EngleHurtRate;
-        if (tmp52 != default(float))
+        var engleHurtRate = obj.EngleHurtRate;
+        if (engleHurtRate != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp52, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(engleHurtRate, dest);
         }
-        var tmp53 = @this.LowAirDeath;
-        if ((object)tmp53 != null && tmp53 != "")
+        var lowAirDeath = obj.LowAirDeath;
+        if (lowAirDeath != null && lowAirDeath != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp53, dest);
+            ProtoBuf.ProtoWriter.WriteString(lowAirDeath, dest);
         }
-        var tmp54 = @this.CritiDeath;
-        if ((object)tmp54 != null && tmp54 != "")
+        var critiDeath = obj.CritiDeath;
+        if (critiDeath != null && critiDeath != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp54, dest);
+            ProtoBuf.ProtoWriter.WriteString(critiDeath, dest);
         }
-        var tmp55 = @this.ColliderRadio;
-        if (tmp55 != default(float))
+        var colliderRadio = obj.ColliderRadio;
+        if (colliderRadio != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp55, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(colliderRadio, dest);
         }
-        var tmp56 = @this.LongRangeHurtRate;
-        if (tmp56 != default(float))
+        var longRangeHurtRate = obj.LongRangeHurtRate;
+        if (longRangeHurtRate != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp56, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(longRangeHurtRate, dest);
         }
-        var tmp57 = @this.ShortRangeHurtRate;
-        if (tmp57 != default(float))
+        var shortRangeHurtRate = obj.ShortRangeHurtRate;
+        if (shortRangeHurtRate != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp57, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(shortRangeHurtRate, dest);
         }
-        var tmp60 = @this.StandKnockDown;
-        if ((object)tmp60 != null && tmp60 != "")
+        var standKnockDown = obj.StandKnockDown;
+        if (standKnockDown != null && standKnockDown != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(60, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp60, dest);
+            ProtoBuf.ProtoWriter.WriteString(standKnockDown, dest);
         }
-        var tmp61 = @this.AirKnockDown;
-        if ((object)tmp61 != null && tmp61 != "")
+        var airKnockDown = obj.AirKnockDown;
+        if (airKnockDown != null && airKnockDown != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(61, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp61, dest);
+            ProtoBuf.ProtoWriter.WriteString(airKnockDown, dest);
         }
-        var tmp62 = @this.FloorKnockDown;
-        if ((object)tmp62 != null && tmp62 != "")
+        var floorKnockDown = obj.FloorKnockDown;
+        if (floorKnockDown != null && floorKnockDown != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(62, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp62, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorKnockDown, dest);
         }
-        var tmp63 = @this.Bounce;
-        if ((object)tmp63 != null && tmp63 != "")
+        var bounce = obj.Bounce;
+        if (bounce != null && bounce != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(63, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp63, dest);
+            ProtoBuf.ProtoWriter.WriteString(bounce, dest);
         }
-        var tmp64 = @this.StandKnockOutEx;
-        if ((object)tmp64 != null && tmp64 != "")
+        var standKnockOutEx = obj.StandKnockOutEx;
+        if (standKnockOutEx != null && standKnockOutEx != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(64, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp64, dest);
+            ProtoBuf.ProtoWriter.WriteString(standKnockOutEx, dest);
         }
-        var tmp65 = @this.AirKnockOutEx;
-        if ((object)tmp65 != null && tmp65 != "")
+        var airKnockOutEx = obj.AirKnockOutEx;
+        if (airKnockOutEx != null && airKnockOutEx != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(65, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp65, dest);
+            ProtoBuf.ProtoWriter.WriteString(airKnockOutEx, dest);
         }
-        var tmp66 = @this.FloorKnockOutEx;
-        if ((object)tmp66 != null && tmp66 != "")
+        var floorKnockOutEx = obj.FloorKnockOutEx;
+        if (floorKnockOutEx != null && floorKnockOutEx != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(66, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp66, dest);
+            ProtoBuf.ProtoWriter.WriteString(floorKnockOutEx, dest);
         }
-        var tmp67 = @this.BreakAction;
-        if ((object)tmp67 != null && tmp67 != "")
+        var breakAction = obj.BreakAction;
+        if (breakAction != null && breakAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(67, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp67, dest);
+            ProtoBuf.ProtoWriter.WriteString(breakAction, dest);
         }
-        var tmp68 = @this.DefAction;
-        if ((object)tmp68 != null && tmp68 != "")
+        var defAction = obj.DefAction;
+        if (defAction != null && defAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(68, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp68, dest);
+            ProtoBuf.ProtoWriter.WriteString(defAction, dest);
         }
-        var tmp69 = @this.MoveAction;
-        if ((object)tmp69 != null && tmp69 != "")
+        var moveAction = obj.MoveAction;
+        if (moveAction != null && moveAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(69, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp69, dest);
+            ProtoBuf.ProtoWriter.WriteString(moveAction, dest);
         }
-        var tmp70 = @this.PowerMaxAction;
-        if ((object)tmp70 != null && tmp70 != "")
+        var powerMaxAction = obj.PowerMaxAction;
+        if (powerMaxAction != null && powerMaxAction != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(70, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp70, dest);
+            ProtoBuf.ProtoWriter.WriteString(powerMaxAction, dest);
         }
-        var tmp71 = @this.QTEStandBehit;
-        if ((object)tmp71 != null && tmp71 != "")
+        var qteStandBehit = obj.QTEStandBehit;
+        if (qteStandBehit != null && qteStandBehit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(71, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp71, dest);
+            ProtoBuf.ProtoWriter.WriteString(qteStandBehit, dest);
         }
-        var tmp72 = @this.QTEAirBehit;
-        if ((object)tmp72 != null && tmp72 != "")
+        var qteAirBehit = obj.QTEAirBehit;
+        if (qteAirBehit != null && qteAirBehit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(72, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp72, dest);
+            ProtoBuf.ProtoWriter.WriteString(qteAirBehit, dest);
         }
-        var tmp73 = @this.QTEFloorBehit;
-        if ((object)tmp73 != null && tmp73 != "")
+        var qteFloorBehit = obj.QTEFloorBehit;
+        if (qteFloorBehit != null && qteFloorBehit != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(73, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp73, dest);
+            ProtoBuf.ProtoWriter.WriteString(qteFloorBehit, dest);
         }
-        var tmp74 = @this.StrategyIdle;
-        if ((object)tmp74 != null && tmp74 != "")
+        var strategyIdle = obj.StrategyIdle;
+        if (strategyIdle != null && strategyIdle != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(74, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp74, dest);
+            ProtoBuf.ProtoWriter.WriteString(strategyIdle, dest);
         }
-        var tmp75 = @this.StrategyMove;
-        if ((object)tmp75 != null && tmp75 != "")
+        var strategyMove = obj.StrategyMove;
+        if (strategyMove != null && strategyMove != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(75, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp75, dest);
+            ProtoBuf.ProtoWriter.WriteString(strategyMove, dest);
         }
 
         // Unknown fields kept from an earlier read go out last.
-        ProtoBuf.ProtoWriter.AppendExtensionData(@this, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static ProtoBuf.ActionGroupData Read(ProtoBuf.ActionGroupData obj, ProtoBuf.ProtoReader source) {
         int num;
