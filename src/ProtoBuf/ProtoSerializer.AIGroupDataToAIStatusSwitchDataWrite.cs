@@ -13,8 +13,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::ProtoBuf.AIGroupData obj, ProtoWriter writer){
     // Only the exact type is accepted. A subclass would lose any fields it adds, because only the
     // fields listed below are written, so it throws instead.
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AIGroupData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIGroupData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AIGroupData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIGroupData),obj.GetType());
     global::System.String name = ((global::System.String)(obj.Name));
     // Null and empty names are both omitted, so after a read both come back as whatever the type's
     // own default Name is.
@@ -103,8 +103,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     return obj;
   }
   private static void Write(global::ProtoBuf.AIListData obj, ProtoWriter writer){
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AIListData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIListData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AIListData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIListData),obj.GetType());
     // Zero is not written. Because of this, reading restores zero only when the type's own default
     // Distance is zero.
     int distance = ((int)(obj.Distance));
@@ -175,8 +175,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// null group is simply not written.
   /// </summary>
   private static void Write(global::ProtoBuf.AISettingData obj, ProtoWriter writer){
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AISettingData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISettingData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AISettingData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISettingData),obj.GetType());
     global::ProtoBuf.SubItemToken token;
     global::ProtoBuf.AIGroupData easyGroup = (global::ProtoBuf.AIGroupData)(obj.EasyGroup);
     if(easyGroup != null) {
@@ -270,8 +270,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// a string. Any field equal to 0 or empty is left out.
   /// </summary>
   private static void Write(global::ProtoBuf.AISlotData obj, ProtoWriter writer){
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AISlotData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISlotData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AISlotData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISlotData),obj.GetType());
     int switchGroupId = ((int)(obj.SwitchGroupID));
     if(switchGroupId != (0)) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -378,8 +378,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// (4), Location (5) and AIList (6). Lists and Location are length-prefixed nested messages.
   /// </summary>
   private static void Write(global::ProtoBuf.AIStatusData obj, ProtoWriter writer){
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AIStatusData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AIStatusData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusData),obj.GetType());
     global::System.String name = ((global::System.String)(obj.Name));
     if(name != null) {
       if(!(name == "")) {
@@ -549,8 +549,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// field therefore leaves the type's default in place.
   /// </summary>
   private static void Write(global::ProtoBuf.AIStatusSwitchData obj, ProtoWriter writer){
-    if ((object)(((object)obj).GetType()) != (object)(typeof(global::ProtoBuf.AIStatusSwitchData)))
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusSwitchData),((object)obj).GetType());
+    if (obj.GetType() != typeof(global::ProtoBuf.AIStatusSwitchData))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusSwitchData),obj.GetType());
     int targetType = ((int)(obj.TargetType));
     if(targetType != (0)) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -21,7 +21,7 @@ namespace ProtoBuf
         {
             // Only the exact ActionData type is accepted. A subclass would carry members this
             // writer does not know, so it throws instead of silently dropping them.
-            if ((object) obj.GetType() != typeof (global::ProtoBuf.ActionData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.ActionData), obj.GetType()); }
+            if (obj.GetType() != typeof (global::ProtoBuf.ActionData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.ActionData), obj.GetType()); }
             // A null AnimID is left out. An empty string is still written as a zero-length field,
             // unlike Name below.
             string val = obj.AnimID;
@@ -412,7 +412,7 @@ namespace ProtoBuf
             // Unknown fields that were captured when this object was read are appended last. Data
             // from newer field numbers survives a read-write round trip. This cast requires
             // ActionData to implement IExtensible, or it throws at runtime.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 
     }

@@ -9,9 +9,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		// Only the exact type is accepted, and a derived instance throws here. This writer emits
 		// only the fields declared on AttackVariable and would lose anything a subclass adds.
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.AttackVariable))
+		if (obj.GetType() != typeof(global::ProtoBuf.AttackVariable))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AttackVariable), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AttackVariable), obj.GetType());
 		}
 		// Unlike the other messages here, both fields are written even when zero, so a reader
 		// always sees fields 1 and 2. Example: VarType 0 and VarValue 300 encode as 08 00 10 AC
@@ -26,7 +26,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteInt32(varValue, writer);
 		// Unknown fields kept from an earlier read are written back after the known ones, so a
 		// message passed through here keeps fields it does not understand.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AttackVariable val = new global::ProtoBuf.AttackVariable();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -62,7 +62,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AttackVariable val2 = new global::ProtoBuf.AttackVariable();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				int varType = reader.ReadInt32();
@@ -74,7 +74,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AttackVariable val3 = new global::ProtoBuf.AttackVariable();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				int varValue = reader.ReadInt32();
@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.AttackVariable val4 = new global::ProtoBuf.AttackVariable();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 			obj = val4;
 		}
 		return obj;
@@ -95,9 +95,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.AwardItems obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.AwardItems))
+		if (obj.GetType() != typeof(global::ProtoBuf.AwardItems))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AwardItems), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AwardItems), obj.GetType());
 		}
 		// Zero values are omitted, so on read the property keeps whatever a new AwardItems holds.
 		// The same skip-default rule covers every field below and in Buff, CameraGroup and
@@ -129,7 +129,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(broadcast, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.AwardItems Read(global::ProtoBuf.AwardItems obj, ProtoReader reader)
@@ -143,7 +143,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AwardItems val = new global::ProtoBuf.AwardItems();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AwardItems val2 = new global::ProtoBuf.AwardItems();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				uint itemId = reader.ReadUInt32();
@@ -165,7 +165,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AwardItems val3 = new global::ProtoBuf.AwardItems();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				int count = reader.ReadInt32();
@@ -177,7 +177,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AwardItems val4 = new global::ProtoBuf.AwardItems();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 					obj = val4;
 				}
 				bool binded = reader.ReadBoolean();
@@ -189,7 +189,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.AwardItems val5 = new global::ProtoBuf.AwardItems();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val5, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val5, reader);
 					obj = val5;
 				}
 				bool broadcast = reader.ReadBoolean();
@@ -201,7 +201,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.AwardItems val6 = new global::ProtoBuf.AwardItems();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val6, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val6, reader);
 			obj = val6;
 		}
 		return obj;
@@ -209,9 +209,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.Awards obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.Awards))
+		if (obj.GetType() != typeof(global::ProtoBuf.Awards))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Awards), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Awards), obj.GetType());
 		}
 		// A null list writes nothing, and so does an empty one, so the reader cannot tell them
 		// apart.
@@ -230,7 +230,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// StartSubItem and EndSubItem must stay paired around the nested Write so the
 					// length prefix matches the bytes written.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(groupId, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.Awards Read(global::ProtoBuf.Awards obj, ProtoReader reader)
@@ -262,7 +262,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Awards val = new global::ProtoBuf.Awards();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -272,7 +272,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Awards val2 = new global::ProtoBuf.Awards();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				List<global::ProtoBuf.AwardItems> list = obj.awardItems;
@@ -302,7 +302,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Awards val3 = new global::ProtoBuf.Awards();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				uint groupId = reader.ReadUInt32();
@@ -314,7 +314,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.Awards val4 = new global::ProtoBuf.Awards();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 			obj = val4;
 		}
 		return obj;
@@ -322,9 +322,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.Buff obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.Buff))
+		if (obj.GetType() != typeof(global::ProtoBuf.Buff))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Buff), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.Buff), obj.GetType());
 		}
 		uint buffId = obj.BuffId;
 		if (buffId != 0)
@@ -356,7 +356,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(triggerType, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.Buff Read(global::ProtoBuf.Buff obj, ProtoReader reader)
@@ -370,7 +370,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -380,7 +380,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val2 = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				uint buffId = reader.ReadUInt32();
@@ -392,7 +392,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val3 = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				int buffCount = reader.ReadInt32();
@@ -404,7 +404,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val4 = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 					obj = val4;
 				}
 				int challengeId = reader.ReadInt32();
@@ -416,7 +416,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val5 = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val5, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val5, reader);
 					obj = val5;
 				}
 				int affectTarget = reader.ReadInt32();
@@ -428,7 +428,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.Buff val6 = new global::ProtoBuf.Buff();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val6, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val6, reader);
 					obj = val6;
 				}
 				int triggerType = reader.ReadInt32();
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.Buff val7 = new global::ProtoBuf.Buff();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val7, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val7, reader);
 			obj = val7;
 		}
 		return obj;
@@ -448,9 +448,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.CameraGroup obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.CameraGroup))
+		if (obj.GetType() != typeof(global::ProtoBuf.CameraGroup))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraGroup), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraGroup), obj.GetType());
 		}
 		// ID is written even when zero, unlike every other CameraGroup field.
 		int iD = obj.ID;
@@ -500,7 +500,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// Slots use field 10, tag 0x52. Numbers 7 to 9 are not handled by Read and
 					// would land in extension data.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -510,7 +510,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				((global::System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.CameraGroup Read(global::ProtoBuf.CameraGroup obj, ProtoReader reader)
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -534,7 +534,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val2 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				int iD = reader.ReadInt32();
@@ -546,7 +546,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val3 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				string text = reader.ReadString();
@@ -563,7 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val4 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 					obj = val4;
 				}
 				int attenuation = reader.ReadInt32();
@@ -575,7 +575,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val5 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val5, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val5, reader);
 					obj = val5;
 				}
 				int priority = reader.ReadInt32();
@@ -587,7 +587,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val6 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val6, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val6, reader);
 					obj = val6;
 				}
 				bool firstLevel = reader.ReadBoolean();
@@ -599,7 +599,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val7 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val7, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val7, reader);
 					obj = val7;
 				}
 				bool resetParam = reader.ReadBoolean();
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraGroup val8 = new global::ProtoBuf.CameraGroup();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val8, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val8, reader);
 					obj = val8;
 				}
 				List<global::ProtoBuf.CameraSlot> list = obj.CameraSlotList;
@@ -636,7 +636,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.CameraGroup val9 = new global::ProtoBuf.CameraGroup();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val9, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val9, reader);
 			obj = val9;
 		}
 		return obj;
@@ -644,9 +644,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.CameraSetupInfo obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.CameraSetupInfo))
+		if (obj.GetType() != typeof(global::ProtoBuf.CameraSetupInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraSetupInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraSetupInfo), obj.GetType());
 		}
 		// Groups nest slots, and slots nest Vector3Data, each level with its own length prefix, so
 		// a group's size includes all of its slots.
@@ -660,7 +660,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					global::ProtoBuf.CameraGroup current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -670,7 +670,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				((global::System.IDisposable)enumerator).Dispose();
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.CameraSetupInfo Read(global::ProtoBuf.CameraSetupInfo obj, ProtoReader reader)
@@ -684,7 +684,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSetupInfo val = new global::ProtoBuf.CameraSetupInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -694,7 +694,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSetupInfo val2 = new global::ProtoBuf.CameraSetupInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				List<global::ProtoBuf.CameraGroup> list = obj.Cameras;
@@ -719,7 +719,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.CameraSetupInfo val3 = new global::ProtoBuf.CameraSetupInfo();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 			obj = val3;
 		}
 		return obj;
@@ -727,9 +727,9 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static void Write(global::ProtoBuf.CameraSlot obj, ProtoWriter writer)
 	{
-		if ((object)((object)obj).GetType() != (object)typeof(global::ProtoBuf.CameraSlot))
+		if (obj.GetType() != typeof(global::ProtoBuf.CameraSlot))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraSlot), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.CameraSlot), obj.GetType());
 		}
 		string name = obj.Name;
 		if (name != null && !(name == ""))
@@ -764,7 +764,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (offset != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)offset, writer);
+			SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(offset, writer);
 			Write(offset, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -772,7 +772,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (rotate != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)rotate, writer);
+			SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(rotate, writer);
 			Write(rotate, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 		}
@@ -800,11 +800,11 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (localUnitOffset != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem((object)localUnitOffset, writer);
+			SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(localUnitOffset, writer);
 			Write(localUnitOffset, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(object)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static global::ProtoBuf.CameraSlot Read(global::ProtoBuf.CameraSlot obj, ProtoReader reader)
@@ -818,7 +818,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val, reader);
 					obj = val;
 				}
 				reader.AppendExtensionData(obj);
@@ -828,7 +828,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val2 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val2, reader);
 					obj = val2;
 				}
 				string text = reader.ReadString();
@@ -843,7 +843,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val3 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
 					obj = val3;
 				}
 				int delayTime = reader.ReadInt32();
@@ -855,7 +855,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val4 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val4, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
 					obj = val4;
 				}
 				float fOV = reader.ReadSingle();
@@ -867,7 +867,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val5 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val5, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val5, reader);
 					obj = val5;
 				}
 				int time = reader.ReadInt32();
@@ -879,7 +879,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val6 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val6, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val6, reader);
 					obj = val6;
 				}
 				// The current Offset is passed to the nested read instead of null, unlike list
@@ -900,7 +900,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val9 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val9, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val9, reader);
 					obj = val9;
 				}
 				global::ProtoBuf.Vector3Data rotate = obj.Rotate;
@@ -919,7 +919,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val11 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val11, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val11, reader);
 					obj = val11;
 				}
 				bool adjustMove = reader.ReadBoolean();
@@ -931,7 +931,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val12 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val12, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val12, reader);
 					obj = val12;
 				}
 				bool adjustRotate = reader.ReadBoolean();
@@ -943,7 +943,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val13 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val13, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val13, reader);
 					obj = val13;
 				}
 				bool noCameraCache = reader.ReadBoolean();
@@ -955,7 +955,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (obj == null)
 				{
 					global::ProtoBuf.CameraSlot val14 = new global::ProtoBuf.CameraSlot();
-					global::ProtoBuf.ProtoReader.NoteObject((object)val14, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(val14, reader);
 					obj = val14;
 				}
 				global::ProtoBuf.Vector3Data localUnitOffset = obj.LocalUnitOffset;
@@ -974,7 +974,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (obj == null)
 		{
 			global::ProtoBuf.CameraSlot val16 = new global::ProtoBuf.CameraSlot();
-			global::ProtoBuf.ProtoReader.NoteObject((object)val16, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(val16, reader);
 			obj = val16;
 		}
 		return obj;

@@ -70,7 +70,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         ChallengeEquipData val8 = obj.PreEquipDatas;
         // The cast to object forces a reference comparison, so any == operator defined on the type
         // is bypassed.
-        if ((object)val8 != null) {
+        if (val8 != null) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(val8, writer);
             Write(val8, writer);
@@ -152,7 +152,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     // The target is created lazily and registered with the reader before it is
                     // filled. This block repeats in every case because any field may arrive first.
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -161,7 +161,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -170,7 +170,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -199,7 +199,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 4: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -208,7 +208,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 5: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -217,7 +217,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 6: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -226,7 +226,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 7: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 8: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -259,11 +259,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ChallengeEquipData val12 = Read(val10, reader);
                     ProtoReader.EndSubItem(token2, reader);
                     ChallengeEquipData val11 = val12;
-                    if((object)val11 != null) obj.PreEquipDatas = val11;
+                    if(val11 != null) obj.PreEquipDatas = val11;
                     break;
                 }
                 case 9: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -272,7 +272,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 10: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 11: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -290,7 +290,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 12: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -311,7 +311,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 13: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -320,7 +320,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 14: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 15: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -348,7 +348,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 16: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -367,7 +367,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 17: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -379,7 +379,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 // AppendExtensionData in Write emits them again, so they survive a read and
                 // rewrite.
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -390,7 +390,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         // With no fields at all, as with empty input or a message written entirely as defaults, a
         // fresh instance is still created. The method never returns null.
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.ChallengeData();
             ProtoReader.NoteObject(obj, reader);
         }
@@ -408,14 +408,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         EquipProto val2 = obj.CurWeaponEquip;
-        if ((object)val2 != null) {
+        if (val2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(val2, writer);
             Write(val2, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         EquipProto val3 = obj.CurCloakEquip;
-        if ((object)val3 != null) {
+        if (val3 != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(val3, writer);
             Write(val3, writer);
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             switch (num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeEquipData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeEquipData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -463,11 +463,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     EquipProto val6 = Read(val4, reader);
                     ProtoReader.EndSubItem(token2, reader);
                     EquipProto val5 = val6;
-                    if((object)val5 != null) obj.CurWeaponEquip = val5;
+                    if(val5 != null) obj.CurWeaponEquip = val5;
                     break;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeEquipData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -476,11 +476,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     EquipProto val9 = Read(val7, reader);
                     ProtoReader.EndSubItem(token2, reader);
                     EquipProto val8 = val9;
-                    if((object)val8 != null) obj.CurCloakEquip = val8;
+                    if(val8 != null) obj.CurCloakEquip = val8;
                     break;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.ChallengeEquipData();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -489,7 +489,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.ChallengeEquipData();
             ProtoReader.NoteObject(obj, reader);
         }
@@ -520,16 +520,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             switch (num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CompressFileInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
                     String val1 = reader.ReadString();
-                    if((object)val1 != null) obj.AssetName = val1;
+                    if(val1 != null) obj.AssetName = val1;
                     break;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CompressFileInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -537,11 +537,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // repeated field 2, or a read into an object that already has bytes,
                     // concatenates them instead of replacing them.
                     byte[] val2 = ProtoReader.AppendBytes(obj.Bytes, reader);
-                    if((object)val2 != null) obj.Bytes = val2;
+                    if(val2 != null) obj.Bytes = val2;
                     break;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CompressFileInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -550,7 +550,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.CompressFileInfo();
             ProtoReader.NoteObject(obj, reader);
         }
@@ -575,7 +575,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             switch (num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CompressPackageInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -597,7 +597,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CompressPackageInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -606,7 +606,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.CompressPackageInfo();
             ProtoReader.NoteObject(obj, reader);
         }
@@ -634,7 +634,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             switch (num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CounterDataProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -643,7 +643,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CounterDataProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CounterDataProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -661,7 +661,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.CounterDataProto();
             ProtoReader.NoteObject(obj, reader);
         }
@@ -675,7 +675,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.WriteUInt32(val1, writer);
         }
         EquipProto val2 = obj.equip;
-        if ((object)val2 != null) {
+        if (val2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(val2, writer);
             Write(val2, writer);
@@ -689,7 +689,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
             switch (num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CurEquipProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -698,7 +698,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CurEquipProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -709,11 +709,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     EquipProto val4 = Read(val2, reader);
                     ProtoReader.EndSubItem(token2, reader);
                     EquipProto val3 = val4;
-                    if((object)val3 != null) obj.equip = val3;
+                    if(val3 != null) obj.equip = val3;
                     break;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         obj = new ProtoBuf.CurEquipProto();
                         ProtoReader.NoteObject(obj, reader);
                     }
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             obj = new ProtoBuf.CurEquipProto();
             ProtoReader.NoteObject(obj, reader);
         }

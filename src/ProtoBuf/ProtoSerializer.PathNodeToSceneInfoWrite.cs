@@ -14,7 +14,7 @@ namespace ProtoBuf {
     private static void Write(global::ProtoBuf.PathNode obj, global::ProtoBuf.ProtoWriter dest)
     {
       // Only the exact PathNode type is accepted, as for RaceItemProto below.
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.PathNode))
+      if (obj.GetType() != typeof (global::ProtoBuf.PathNode))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.PathNode), obj.GetType());
       int num1 = obj.Ratio;
       if (num1 != 0)
@@ -27,11 +27,11 @@ namespace ProtoBuf {
       if (pos != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pos, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pos, dest);
         Write(pos, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads one PathNode message, merging into the given instance if there is one, otherwise
@@ -115,7 +115,7 @@ namespace ProtoBuf {
     {
       // Only the exact RaceItemProto type is accepted. This writer knows none of a subclass's
       // extra members, so a subtype throws instead of being silently truncated.
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RaceItemProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RaceItemProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RaceItemProto), obj.GetType());
       uint num1 = obj.itemId;
       if (num1 != 0U)
@@ -140,7 +140,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteString(str, dest);
       }
       // Re-emits unknown fields captured by an earlier read, after all known fields.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -215,7 +215,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.RaceMonsterProto obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RaceMonsterProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RaceMonsterProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RaceMonsterProto), obj.GetType());
       uint num1 = obj.MonsterId;
       if (num1 != 0U)
@@ -229,7 +229,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -290,7 +290,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.RaceProto obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RaceProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RaceProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RaceProto), obj.GetType());
       int num1 = obj.Points;
       if (num1 != 0)
@@ -368,7 +368,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -528,7 +528,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.RandomDataProto obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RandomDataProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RandomDataProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RandomDataProto), obj.GetType());
       string str = obj.ValueID;
       if (str != null && str != "")
@@ -542,7 +542,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -594,7 +594,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.RoleGroupProto obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RoleGroupProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RoleGroupProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RoleGroupProto), obj.GetType());
       int num1 = obj.GameModeID;
       if (num1 != 0)
@@ -633,7 +633,7 @@ namespace ProtoBuf {
         global::ProtoBuf.ProtoSerializer.Write(cloakEquip1, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -763,7 +763,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.RoleProto obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.RoleProto))
+      if (obj.GetType() != typeof (global::ProtoBuf.RoleProto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.RoleProto), obj.GetType());
       uint num = obj.roleID;
       if (num != 0U)
@@ -791,7 +791,7 @@ namespace ProtoBuf {
           global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -881,7 +881,7 @@ namespace ProtoBuf {
     /// </summary>
     private static void Write(global::ProtoBuf.SceneInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != typeof (global::ProtoBuf.SceneInfo))
+      if (obj.GetType() != typeof (global::ProtoBuf.SceneInfo))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ProtoBuf.SceneInfo), obj.GetType());
       int num1 = obj.unlockGroupId;
       if (num1 != 0)
@@ -914,7 +914,7 @@ namespace ProtoBuf {
           global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
   }
 

@@ -23,15 +23,15 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
                     value.unlockGroupId = source.ReadInt32();
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
                     value.unlockDifficulId = source.ReadInt32();
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
                     List<int> list;
                     list = value.getBoxIds;
                     if (list == null)
@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
                     List<int> list2;
                     list2 = value.passDifficulIds;
                     if (list2 == null)
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 default:
-                    if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
                     // Unknown field numbers are kept as extension data on the object instead of
                     // being dropped. A later Write of the same object emits them again after the
                     // known fields.
@@ -99,14 +99,14 @@ public sealed partial class ProtoSerializer : TypeModel
                     continue;
             }
         }
-        if ((object)value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new SceneInfo(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     private static void Write(SceneUnlockData value, ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass throws, because this method writes only the
         // members listed here and anything the subclass added would not reach the output.
-        if ((object)value.GetType() != typeof(SceneUnlockData)) TypeModel.ThrowUnexpectedSubtype(typeof(SceneUnlockData), value.GetType());
+        if (value.GetType() != typeof(SceneUnlockData)) TypeModel.ThrowUnexpectedSubtype(typeof(SceneUnlockData), value.GetType());
         {
             List<SceneInfo> list = value.sceneInfos;
             if (list != null)
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
                     List<SceneInfo> list;
                     list = value.sceneInfos;
                     if (list == null)
@@ -168,17 +168,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 default:
-                    if ((object)value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     continue;
             }
         }
-        if ((object)value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new SceneUnlockData(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     private static void Write(ShopItemProto value, ProtoWriter writer)
     {
-        if ((object)value.GetType() != typeof(ShopItemProto)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopItemProto), value.GetType());
+        if (value.GetType() != typeof(ShopItemProto)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopItemProto), value.GetType());
         {
             uint val12 = value.itemId;
             // Zero is the skipped default. When field 1 is absent, Read leaves itemId at whatever
@@ -209,29 +209,29 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
                     // The read is unsigned to match WriteUInt32, so a value such as 3000000000,
                     // which fits a uint but not an int, round-trips unchanged.
                     uint num = source.ReadUInt32();
                     value.itemId = num;
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
                     bool num2 = source.ReadBoolean();
                     value.isSellOut = num2;
                     continue;
                 default:
-                    if ((object)value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     continue;
             }
         }
-        if ((object)value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new ShopItemProto(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     private static void Write(ShopProto value, ProtoWriter writer)
     {
-        if ((object)value.GetType() != typeof(ShopProto)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopProto), value.GetType());
+        if (value.GetType() != typeof(ShopProto)) TypeModel.ThrowUnexpectedSubtype(typeof(ShopProto), value.GetType());
         {
             // These field numbers are the contract with stored data, and Read must map each number
             // to the same member. Renumbering makes existing saves load into the wrong members or
@@ -347,12 +347,12 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     int num = source.ReadInt32();
                     value.RefreshNum = num;
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     List<ShopItemProto> list;
                     list = value.ItemList;
                     if (list == null)
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     List<RaceItemProto> list3;
                     // RaceList, SoldierList and GoldList share the RaceItemProto element type.
                     // Only their field numbers (3, 6 and 7) keep them apart on the wire.
@@ -392,20 +392,20 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     string val21 = source.ReadString();
                     // Only a non-null string replaces the member's current value.
                     if (val21 != null)
                         value.OverTimes = val21;
                     continue;
                 case 5:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     string val22 = source.ReadString();
                     if (val22 != null)
                         value.RefreshDate = val22;
                     continue;
                 case 6:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     List<RaceItemProto> list5;
                     list5 = value.SoldierList;
                     if (list5 == null)
@@ -424,7 +424,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 case 7:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     List<RaceItemProto> list7;
                     list7 = value.GoldList;
                     if (list7 == null)
@@ -443,17 +443,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     continue;
                 default:
-                    if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     continue;
             }
         }
-        if ((object)value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new ShopProto(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     private static void Write(StoryBuffDataProto value, ProtoWriter writer)
     {
-        if ((object)value.GetType() != typeof(StoryBuffDataProto)) TypeModel.ThrowUnexpectedSubtype(typeof(StoryBuffDataProto), value.GetType());
+        if (value.GetType() != typeof(StoryBuffDataProto)) TypeModel.ThrowUnexpectedSubtype(typeof(StoryBuffDataProto), value.GetType());
         {
             int val23 = value.BuffId;
             if (val23 != 0)
@@ -483,22 +483,22 @@ public sealed partial class ProtoSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
                     int num = source.ReadInt32();
                     value.BuffId = num;
                     continue;
                 case 2:
-                    if ((object)value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
                     int num2 = source.ReadInt32();
                     value.Count = num2;
                     continue;
                 default:
-                    if ((object)value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
+                    if (value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
                     source.AppendExtensionData(value);
                     continue;
             }
         }
-        if ((object)value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
+        if (value == null) { value = new StoryBuffDataProto(); ProtoReader.NoteObject(value, source); }
         return value;
     }
     /// <summary>
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(StoryDataProto value, ProtoWriter writer)
     {
-        if ((object)value.GetType() != typeof(StoryDataProto)) TypeModel.ThrowUnexpectedSubtype(typeof(StoryDataProto), value.GetType());
+        if (value.GetType() != typeof(StoryDataProto)) TypeModel.ThrowUnexpectedSubtype(typeof(StoryDataProto), value.GetType());
         {
             List<StrongholdDataProto> val50 = value.Strongholds;
             if (val50 != null)
@@ -539,7 +539,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // TeamData is a single optional sub-message. Null writes nothing rather than an empty
             // sub-message, so absent and null look the same on the wire.
             RoleGroupProto model2 = value.TeamData;
-            if ((object)model2 != null)
+            if (model2 != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 SubItemToken token2 = ProtoWriter.StartSubItem(model2, writer);
@@ -653,7 +653,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         {
             StoryEventDataProto val58 = value.activeStoryEvent;
-            if ((object)val58 != null)
+            if (val58 != null)
             {
                 // Field 10 holds a single StoryEventDataProto, while field 9 holds a list of them.
                 // If the same object is also in eventList, it is written out in full in both
