@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // fields listed below are written, so it throws instead.
     if (obj.GetType() != typeof(global::ProtoBuf.AIGroupData))
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIGroupData),obj.GetType());
-    global::System.String name = ((global::System.String)(obj.Name));
+    global::System.String name = obj.Name;
     // Null and empty names are both omitted, so after a read both come back as whatever the type's
     // own default Name is.
     if(name != null) {
@@ -24,9 +24,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.WriteString(name, writer);
       }
     }
-    global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData> statusList = (global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData>)(obj.AIStatusList);
+    global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData> statusList = obj.AIStatusList;
     if(statusList != null) {
-      global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData> items = ((global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData>)(statusList));
+      global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData> items = statusList;
       // Each entry gets its own field header and length prefix. An empty list and a null list both
       // produce no bytes, so the two cannot be told apart after reading.
       foreach(global::ProtoBuf.AIStatusData item in items) {
@@ -62,9 +62,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIGroupData(), reader);
-            name = ((global::System.String)(reader.ReadString()));
+            name = reader.ReadString();
             if(name != null) {
-              obj.Name = ((global::System.String)(name));
+              obj.Name = name;
             }
             break;
           }
@@ -72,7 +72,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           {
             global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData> statusList;
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIGroupData(), reader);
-            statusList = ((global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData>)(obj.AIStatusList));
+            statusList = obj.AIStatusList;
             if(statusList == null) {
               statusList = new global::System.Collections.Generic.List<global::ProtoBuf.AIStatusData>();
             }
@@ -107,16 +107,16 @@ public sealed partial class ProtoSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIListData),obj.GetType());
     // Zero is not written. Because of this, reading restores zero only when the type's own default
     // Distance is zero.
-    int distance = ((int)(obj.Distance));
+    int distance = obj.Distance;
     if(distance != (0)) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Int32 uses plain varint encoding, so negatives cost ten bytes. For example, -1 takes 10
       // bytes and 1 takes 1 byte, each plus a one-byte header.
       ProtoWriter.WriteInt32(distance, writer);
     }
-    global::System.Collections.Generic.List<global::ProtoBuf.AISlotData> slots = (global::System.Collections.Generic.List<global::ProtoBuf.AISlotData>)(obj.AISlots);
+    global::System.Collections.Generic.List<global::ProtoBuf.AISlotData> slots = obj.AISlots;
     if(slots != null) {
-      global::System.Collections.Generic.List<global::ProtoBuf.AISlotData> items = ((global::System.Collections.Generic.List<global::ProtoBuf.AISlotData>)(slots));
+      global::System.Collections.Generic.List<global::ProtoBuf.AISlotData> items = slots;
       foreach(global::ProtoBuf.AISlotData item in items) {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -139,15 +139,15 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIListData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.Distance = ((int)(value));
+            value = reader.ReadInt32();
+            obj.Distance = value;
             break;
           }
         case 2:
           {
             global::System.Collections.Generic.List<global::ProtoBuf.AISlotData> slots;
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIListData(), reader);
-            slots = ((global::System.Collections.Generic.List<global::ProtoBuf.AISlotData>)(obj.AISlots));
+            slots = obj.AISlots;
             if(slots == null) {
               slots = new global::System.Collections.Generic.List<global::ProtoBuf.AISlotData>();
             }
@@ -178,7 +178,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     if (obj.GetType() != typeof(global::ProtoBuf.AISettingData))
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISettingData),obj.GetType());
     global::ProtoBuf.SubItemToken token;
-    global::ProtoBuf.AIGroupData easyGroup = (global::ProtoBuf.AIGroupData)(obj.EasyGroup);
+    global::ProtoBuf.AIGroupData easyGroup = obj.EasyGroup;
     if(easyGroup != null) {
       // The header byte is (field << 3) | wire type, so field 1 with length-delimited type 2 gives
       // 0x0A, and field 3 gives 0x1A.
@@ -187,14 +187,14 @@ public sealed partial class ProtoSerializer : TypeModel {
       Write(easyGroup, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    global::ProtoBuf.AIGroupData hardGroup = (global::ProtoBuf.AIGroupData)(obj.HardGroup);
+    global::ProtoBuf.AIGroupData hardGroup = obj.HardGroup;
     if(hardGroup != null) {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       token = ProtoWriter.StartSubItem(hardGroup, writer);
       Write(hardGroup, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    global::ProtoBuf.AIGroupData nightmareGroup = (global::ProtoBuf.AIGroupData)(obj.NightmareGroup);
+    global::ProtoBuf.AIGroupData nightmareGroup = obj.NightmareGroup;
     if(nightmareGroup != null) {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       token = ProtoWriter.StartSubItem(nightmareGroup, writer);
@@ -220,41 +220,41 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISettingData(), reader);
-            global::ProtoBuf.AIGroupData easyGroup = (global::ProtoBuf.AIGroupData)(obj.EasyGroup);
+            global::ProtoBuf.AIGroupData easyGroup = obj.EasyGroup;
             token = ProtoReader.StartSubItem(reader);
             // Passing the current EasyGroup lets a second field-1 block add to its status list and
             // overwrite its name, which is standard protobuf merge behaviour for nested messages.
             global::ProtoBuf.AIGroupData readEasy = Read(easyGroup,reader);
             ProtoReader.EndSubItem(token, reader);
-            group = ((global::ProtoBuf.AIGroupData)(readEasy));
+            group = readEasy;
             if(group != null) {
-              obj.EasyGroup = ((global::ProtoBuf.AIGroupData)(group));
+              obj.EasyGroup = group;
             }
             break;
           }
         case 2:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISettingData(), reader);
-            global::ProtoBuf.AIGroupData hardGroup = (global::ProtoBuf.AIGroupData)(obj.HardGroup);
+            global::ProtoBuf.AIGroupData hardGroup = obj.HardGroup;
             token = ProtoReader.StartSubItem(reader);
             global::ProtoBuf.AIGroupData readHard = Read(hardGroup,reader);
             ProtoReader.EndSubItem(token, reader);
-            group = ((global::ProtoBuf.AIGroupData)(readHard));
+            group = readHard;
             if(group != null) {
-              obj.HardGroup = ((global::ProtoBuf.AIGroupData)(group));
+              obj.HardGroup = group;
             }
             break;
           }
         case 3:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISettingData(), reader);
-            global::ProtoBuf.AIGroupData nightmareGroup = (global::ProtoBuf.AIGroupData)(obj.NightmareGroup);
+            global::ProtoBuf.AIGroupData nightmareGroup = obj.NightmareGroup;
             token = ProtoReader.StartSubItem(reader);
             global::ProtoBuf.AIGroupData readNightmare = Read(nightmareGroup,reader);
             ProtoReader.EndSubItem(token, reader);
-            group = ((global::ProtoBuf.AIGroupData)(readNightmare));
+            group = readNightmare;
             if(group != null) {
-              obj.NightmareGroup = ((global::ProtoBuf.AIGroupData)(group));
+              obj.NightmareGroup = group;
             }
             break;
           }
@@ -272,34 +272,34 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::ProtoBuf.AISlotData obj, ProtoWriter writer){
     if (obj.GetType() != typeof(global::ProtoBuf.AISlotData))
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AISlotData),obj.GetType());
-    int switchGroupId = ((int)(obj.SwitchGroupID));
+    int switchGroupId = obj.SwitchGroupID;
     if(switchGroupId != (0)) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(switchGroupId, writer);
     }
-    int count = ((int)(obj.Count));
+    int count = obj.Count;
     if(count != (0)) {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // A count of 300, for example, is written as header 0x10 followed by the varint bytes 0xAC
       // 0x02.
       ProtoWriter.WriteInt32(count, writer);
     }
-    int ratio = ((int)(obj.Ratio));
+    int ratio = obj.Ratio;
     if(ratio != (0)) {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(ratio, writer);
     }
-    int skillId = ((int)(obj.SkillID));
+    int skillId = obj.SkillID;
     if(skillId != (0)) {
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(skillId, writer);
     }
-    int refreshTargetList = ((int)(obj.RefreshTargetList));
+    int refreshTargetList = obj.RefreshTargetList;
     if(refreshTargetList != (0)) {
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(refreshTargetList, writer);
     }
-    global::System.String switchActionId = ((global::System.String)(obj.SwitchActionID));
+    global::System.String switchActionId = obj.SwitchActionID;
     if(switchActionId != null) {
       if(!(switchActionId == ""))
       {
@@ -325,44 +325,44 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.SwitchGroupID = ((int)(value));
+            value = reader.ReadInt32();
+            obj.SwitchGroupID = value;
             break;
           }
         case 2:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.Count = ((int)(value));
+            value = reader.ReadInt32();
+            obj.Count = value;
             break;
           }
         case 3:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.Ratio = ((int)(value));
+            value = reader.ReadInt32();
+            obj.Ratio = value;
             break;
           }
         case 4:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.SkillID = ((int)(value));
+            value = reader.ReadInt32();
+            obj.SkillID = value;
             break;
           }
         case 5:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.RefreshTargetList = ((int)(value));
+            value = reader.ReadInt32();
+            obj.RefreshTargetList = value;
             break;
           }
         case 6:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AISlotData(), reader);
-            global::System.String switchActionId = ((global::System.String)(reader.ReadString()));
+            global::System.String switchActionId = reader.ReadString();
             if(switchActionId != null) {
-              obj.SwitchActionID = ((global::System.String)(switchActionId));
+              obj.SwitchActionID = switchActionId;
             }
             break;
           }
@@ -380,21 +380,21 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::ProtoBuf.AIStatusData obj, ProtoWriter writer){
     if (obj.GetType() != typeof(global::ProtoBuf.AIStatusData))
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusData),obj.GetType());
-    global::System.String name = ((global::System.String)(obj.Name));
+    global::System.String name = obj.Name;
     if(name != null) {
       if(!(name == "")) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       ProtoWriter.WriteString(name, writer);
       }
     }
-    int targetType = ((int)(obj.TargetType));
+    int targetType = obj.TargetType;
     if(targetType != (0)) {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(targetType, writer);
     }
-    global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData> switchList = (global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData>)(obj.AIStatusSwitchList);
+    global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData> switchList = obj.AIStatusSwitchList;
     if(switchList != null) {
-      global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData> switches = ((global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData>)(switchList));
+      global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData> switches = switchList;
       foreach(global::ProtoBuf.AIStatusSwitchData switchItem in switches) {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(switchItem, writer);
@@ -402,9 +402,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData> cooldownList = (global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData>)(obj.AIActionCDList);
+    global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData> cooldownList = obj.AIActionCDList;
     if(cooldownList != null) {
-      global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData> cooldowns = ((global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData>)(cooldownList));
+      global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData> cooldowns = cooldownList;
       foreach(global::ProtoBuf.AIActionCDData cooldown in cooldowns) {
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(cooldown, writer);
@@ -412,7 +412,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.Vector3Data location = (global::ProtoBuf.Vector3Data)(obj.Location);
+    global::ProtoBuf.Vector3Data location = obj.Location;
     // A null Location is omitted entirely. After a read it stays at whatever the object held
     // before.
     if(location != null) {
@@ -421,9 +421,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       Write(location, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    global::System.Collections.Generic.List<global::ProtoBuf.AIListData> aiList = (global::System.Collections.Generic.List<global::ProtoBuf.AIListData>)(obj.AIList);
+    global::System.Collections.Generic.List<global::ProtoBuf.AIListData> aiList = obj.AIList;
     if(aiList != null) {
-      global::System.Collections.Generic.List<global::ProtoBuf.AIListData> entries = ((global::System.Collections.Generic.List<global::ProtoBuf.AIListData>)(aiList));
+      global::System.Collections.Generic.List<global::ProtoBuf.AIListData> entries = aiList;
       foreach(global::ProtoBuf.AIListData entry in entries) {
       ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
@@ -451,24 +451,24 @@ public sealed partial class ProtoSerializer : TypeModel {
         case 1:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
-            name = ((global::System.String)(reader.ReadString()));
+            name = reader.ReadString();
             if(name != null) {
-              obj.Name = ((global::System.String)(name));
+              obj.Name = name;
             }
             break;
           }
         case 2:
           {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
-            value = ((int)(reader.ReadInt32()));
-            obj.TargetType = ((int)(value));
+            value = reader.ReadInt32();
+            obj.TargetType = value;
             break;
           }
         case 3:
           {
             global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData> switchList;
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
-            switchList = ((global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData>)(obj.AIStatusSwitchList));
+            switchList = obj.AIStatusSwitchList;
             if(switchList == null) {
               switchList = new global::System.Collections.Generic.List<global::ProtoBuf.AIStatusSwitchData>();
             }
@@ -487,7 +487,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           {
             global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData> cooldownList;
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
-            cooldownList = ((global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData>)(obj.AIActionCDList));
+            cooldownList = obj.AIActionCDList;
             if(cooldownList == null) {
               cooldownList = new global::System.Collections.Generic.List<global::ProtoBuf.AIActionCDData>();
             }
@@ -507,13 +507,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
             // The existing Location is handed to Read so repeated field-5 blocks merge into one
             // vector instead of replacing it.
-            global::ProtoBuf.Vector3Data location = (global::ProtoBuf.Vector3Data)(obj.Location);
+            global::ProtoBuf.Vector3Data location = obj.Location;
             token = ProtoReader.StartSubItem(reader);
             global::ProtoBuf.Vector3Data readLocation = Read(location,reader);
             ProtoReader.EndSubItem(token, reader);
-            global::ProtoBuf.Vector3Data newLocation = ((global::ProtoBuf.Vector3Data)(readLocation));
+            global::ProtoBuf.Vector3Data newLocation = readLocation;
             if(newLocation != null) {
-              obj.Location = ((global::ProtoBuf.Vector3Data)(newLocation));
+              obj.Location = newLocation;
             }
             break;
           }
@@ -521,7 +521,7 @@ public sealed partial class ProtoSerializer : TypeModel {
           {
             global::System.Collections.Generic.List<global::ProtoBuf.AIListData> aiList;
             if (obj == null) ProtoReader.NoteObject(obj = new global::ProtoBuf.AIStatusData(), reader);
-            aiList = ((global::System.Collections.Generic.List<global::ProtoBuf.AIListData>)(obj.AIList));
+            aiList = obj.AIList;
             if(aiList == null) {
               aiList = new global::System.Collections.Generic.List<global::ProtoBuf.AIListData>();
             }
@@ -551,28 +551,28 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static void Write(global::ProtoBuf.AIStatusSwitchData obj, ProtoWriter writer){
     if (obj.GetType() != typeof(global::ProtoBuf.AIStatusSwitchData))
       TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoBuf.AIStatusSwitchData),obj.GetType());
-    int targetType = ((int)(obj.TargetType));
+    int targetType = obj.TargetType;
     if(targetType != (0)) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(targetType, writer);
     }
-    int condition = ((int)(obj.Condition));
+    int condition = obj.Condition;
     if(condition != (0)) {
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(condition, writer);
     }
-    int switchStatusId = ((int)(obj.SwitchStatusID));
+    int switchStatusId = obj.SwitchStatusID;
     if(switchStatusId != (0)) {
       ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(switchStatusId, writer);
     }
     // Only true is written. False and absence read back the same way.
-    bool targetExist = ((bool)(obj.TargetExist));
+    bool targetExist = obj.TargetExist;
     if(targetExist) {
       ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteBoolean(targetExist, writer);
     }
-    global::System.String conditionActionId = ((global::System.String)(obj.ConditionActionID));
+    global::System.String conditionActionId = obj.ConditionActionID;
     if(conditionActionId != null) {
       if(!(conditionActionId == ""))
       {
@@ -580,75 +580,75 @@ public sealed partial class ProtoSerializer : TypeModel {
       ProtoWriter.WriteString(conditionActionId, writer);
       }
     }
-    int conditionActionCount = ((int)(obj.ConditionActionCount));
+    int conditionActionCount = obj.ConditionActionCount;
     if(conditionActionCount != (0)) {
       ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(conditionActionCount, writer);
     }
-    int conditionBaseId = ((int)(obj.ConditionBaseId));
+    int conditionBaseId = obj.ConditionBaseId;
     if(conditionBaseId != (0)) {
       ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(conditionBaseId, writer);
     }
-    int variableName = ((int)(obj.ConditionVaribleName));
+    int variableName = obj.ConditionVaribleName;
     if(variableName != (0)) {
       ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(variableName, writer);
     }
-    int variableCompare = ((int)(obj.ConditionVaribleCompare));
+    int variableCompare = obj.ConditionVaribleCompare;
     if(variableCompare != (0)) {
       ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(variableCompare, writer);
     }
-    int variableValue = ((int)(obj.ConditionVaribleValue));
+    int variableValue = obj.ConditionVaribleValue;
     if(variableValue != (0)) {
       ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(variableValue, writer);
     }
-    int conditionTime = ((int)(obj.ConditionTime));
+    int conditionTime = obj.ConditionTime;
     if(conditionTime != (0)) {
       ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(conditionTime, writer);
     }
-    int distanceMin = ((int)(obj.CheckDistanceMin));
+    int distanceMin = obj.CheckDistanceMin;
     if(distanceMin != (0)) {
       ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(distanceMin, writer);
     }
-    int distanceMax = ((int)(obj.CheckDistanceMax));
+    int distanceMax = obj.CheckDistanceMax;
     if(distanceMax != (0)) {
       ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(distanceMax, writer);
     }
-    int checkDistance = ((int)(obj.CheckDistance));
+    int checkDistance = obj.CheckDistance;
     if(checkDistance != (0)) {
       ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(checkDistance, writer);
     }
-    int conditionSkill = ((int)(obj.ConditionSkill));
+    int conditionSkill = obj.ConditionSkill;
     if(conditionSkill != (0)) {
       ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(conditionSkill, writer);
     }
     // From field 16 onward the header needs two bytes. For example, (16 << 3) | 0 = 128, which is
     // encoded as 0x80 0x01.
-    int selfTime = ((int)(obj.SelfTime));
+    int selfTime = obj.SelfTime;
     if(selfTime != (0)) {
       ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(selfTime, writer);
     }
-    bool actionSwitchNow = ((bool)(obj.ActionSwitchNow));
+    bool actionSwitchNow = obj.ActionSwitchNow;
     if(actionSwitchNow) {
       ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteBoolean(actionSwitchNow, writer);
     }
-    int eventCheck = ((int)(obj.EventCheck));
+    int eventCheck = obj.EventCheck;
     if(eventCheck != (0)) {
       ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(eventCheck, writer);
     }
     // A true value for field 19 costs three bytes: two header bytes 0x98 0x01, then 0x01.
-    bool checkEveryFrame = ((bool)(obj.CheckEveryFrame));
+    bool checkEveryFrame = obj.CheckEveryFrame;
     if(checkEveryFrame) {
       ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteBoolean(checkEveryFrame, writer);
