@@ -410,8 +410,7 @@ namespace ProtoBuf
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val46, dest);
             }
             // Unknown fields that were captured when this object was read are appended last. Data
-            // from newer field numbers survives a read-write round trip. This cast requires
-            // ActionData to implement IExtensible, or it throws at runtime.
+            // from newer field numbers survives a read-write round trip.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 

@@ -68,8 +68,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         ChallengeEquipData val8 = obj.PreEquipDatas;
-        // The cast to object forces a reference comparison, so any == operator defined on the type
-        // is bypassed.
         if (val8 != null) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(val8, writer);
