@@ -6,11 +6,6 @@ namespace ProtoBuf
         public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
-        /// This maps each known Type to an integer key. It is declared here and filled outside this
-        /// method.
-        /// </summary>
-        private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
-        /// <summary>
         /// Serializes one ActionData as a protobuf message body. The caller has already written the
         /// enclosing field header and sub-item start. Fields go out in ascending field number, and
         /// each optional field is skipped when it holds its declared default. A reader restores a

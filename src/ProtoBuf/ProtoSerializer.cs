@@ -20,6 +20,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
     }
     /// <summary>
+    /// This maps each known Type to an integer key. It is filled by the static constructor below.
+    /// </summary>
+    private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
+    /// <summary>
     /// Builds the lookup from CLR type to the fixed key that picks its read/write path. Keys must
     /// stay dense, unique and in step with helpers such as ReadEStrongholdType; shifting one entry
     /// moves every later key. Dictionary.Add throws on a repeated type, so a duplicate line fails
